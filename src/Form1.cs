@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -233,8 +232,8 @@ namespace selveno
                 tContent.SpacingBefore = 10;
                 tContent.SpacingAfter = 10;
                 tContent.Alignment = Element.ALIGN_CENTER;
-                tContent.Font = FontFactory.GetFont("Helvetica", 14, iTextSharp.text.BaseColor.BLACK);
-                tContent.Add(strText);
+                tContent.Font = FontFactory.GetFont("Helvetica", 14, iTextSharp.text.BaseColor.Black);
+                tContent.Add(new Chunk(strText));
                 doc.Add(tContent);
                 
 
@@ -328,16 +327,16 @@ namespace selveno
 
                 Paragraph p7 = new Paragraph();
                 p7.Alignment = Element.ALIGN_CENTER;
-                p7.Font = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.BaseColor.RED);
+                p7.Font = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.BaseColor.Red);
                 p7.SpacingAfter = 50;
-                p7.Add(strText3);
+                p7.Add(new Chunk(strText3));
                 doc.Add(p7);
 
                 Paragraph p8 = new Paragraph();
                 string strText4 = "                     Signature of the Invigilator                                            Signature of the Candidate";
 
                 p8.Alignment = Element.ALIGN_LEFT;
-                p8.Add(strText4);
+                p8.Add(new Chunk(strText4));
                 doc.Add(p8);
 
                 doc.Close();
