@@ -210,7 +210,7 @@ namespace selveno
         {
             // The print button rebuilds this same path, so both must stay in step. FileMode.Create
             // overwrites an earlier sheet for the same roll number and name.
-            using (FileStream fs = new FileStream(@"candidatePDF\" + instructions.rollno +"_" + instructions.name.Replace(" ", "").Replace(".", "") + ".pdf", FileMode.Create))
+            using (FileStream fs = new FileStream(Path.Combine("candidatePDF", instructions.rollno +"_" + instructions.name.Replace(" ", "").Replace(".", "") + ".pdf"), FileMode.Create))
             {
                 Document doc = new Document(PageSize.A4, 10f, 10f, 10f, 10f);
                 PdfWriter writer = PdfWriter.GetInstance(doc, fs);
@@ -220,7 +220,7 @@ namespace selveno
                 PdfPCell cell = new PdfPCell();
 
                 Paragraph headerImg = new Paragraph();
-                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(@"Images\header1.jpg");
+                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(Path.GetFullPath(Path.Combine("Images", "header1.jpg")));
                 headerImg.Add(gif);
                 gif.ScalePercent(60F);
                 gif.Alignment = iTextSharp.text.Image.ALIGN_LEFT;
@@ -515,7 +515,7 @@ namespace selveno
                 // missing handler raises an exception that is shown, and the form stays open.
                 info1.Verb = "print";
                 // This must name the same file that GeneratePDF wrote.
-                info1.FileName = @"candidatePDF\\" + instructions.rollno + "_" + instructions.name.Replace(" ", "").Replace(".", "") + ".pdf";
+                info1.FileName = Path.Combine("candidatePDF", instructions.rollno + "_" + instructions.name.Replace(" ", "").Replace(".", "") + ".pdf");
                 info1.CreateNoWindow = false;
                 info1.WindowStyle = ProcessWindowStyle.Normal;
                 Process p = new Process();
