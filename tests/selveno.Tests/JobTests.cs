@@ -36,12 +36,14 @@ namespace selveno.Tests
             return form;
         }
 
-        static string Score(string master, string typed)
+        /// <summary>A Form1 whose copy of the master paragraph has been scored; the marks land in marksObt.</summary>
+        static Form1 Scored(string master, string typed)
         {
             var form = new Form1();
             Set(form, "random_mas_para", master);
             Get<TextBox>(form, "test_content").Text = typed;
-            return (string)Call(form, "evaluateResult");
+            Call(form, "evaluateResult");
+            return form;
         }
 
         [Fact]
@@ -136,19 +138,17 @@ namespace selveno.Tests
         public void Full_copy_scores_exactly_25_though_per_word_marks_round_below_it()
         {
             // 25/3 rounds to 8.333 a word, and 3 × 8.333 is 24.999.
-            Assert.Equal("25", Score("Alpha beta gamma.", "Alpha  beta\r\ngamma."));
+            Assert.Equal("25", Get<string>(Scored("Alpha beta gamma.", "Alpha  beta\r\ngamma."), "marksObt"));
         }
 
         [Fact]
         public void Wrong_words_score_nothing_and_are_listed_and_omitted_words_are_skipped_within_five()
         {
-            var form = new Form1();
-            Set(form, "random_mas_para", "a b c d e f g h i j k l");
             // "c" and "d" are omitted, "x" is wrong, and "l" lies more than five words past "f".
-            Get<TextBox>(form, "test_content").Text = "a b x e f l";
+            var form = Scored("a b c d e f g h i j k l", "a b x e f l");
 
             // 4 correct words × round(25/12, 3) = 4 × 2.083.
-            Assert.Equal("8.332", (string)Call(form, "evaluateResult"));
+            Assert.Equal("8.332", Get<string>(form, "marksObt"));
             Assert.Equal(4, Get<int>(form, "correctWordLength"));
             Assert.Equal(new[] { 2, 5 }, Get<System.Collections.Generic.List<int>>(form, "incorrectWordIndex"));
         }
