@@ -168,7 +168,7 @@ namespace selveno
             this.print_btn.Text = "Print Copy";
             this.print_btn.UseVisualStyleBackColor = true;
             this.print_btn.Visible = false;
-            this.print_btn.Click += new System.EventHandler(this.button1_Click);
+            this.print_btn.Click += new System.EventHandler(this.print_btn_Click);
             // 
             // label1
             // 

@@ -106,9 +106,9 @@ namespace selveno
             // The date and start time come from splitting the culture-formatted timestamp on
             // spaces. Index 0 is the date and index 1 the time; an AM/PM part at index 2 is
             // dropped.
-            string[] DateTime = System.DateTime.Now.ToString().Split(' ');
-            t_date.Text = DateTime[0];
-            label3.Text = DateTime[1];
+            string[] dateTimeParts = DateTime.Now.ToString().Split(' ');
+            t_date.Text = dateTimeParts[0];
+            label3.Text = dateTimeParts[1];
             intilizeTime();
             // Sentence 0 is displayed below, so the index already points to the next sentence to
             // show.
@@ -220,10 +220,10 @@ namespace selveno
                 PdfPCell cell = new PdfPCell();
 
                 Paragraph headerImg = new Paragraph();
-                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(Path.GetFullPath(Path.Combine("Images", "header1.jpg")));
-                headerImg.Add(gif);
-                gif.ScalePercent(60F);
-                gif.Alignment = iTextSharp.text.Image.ALIGN_LEFT;
+                iTextSharp.text.Image headerImage = iTextSharp.text.Image.GetInstance(Path.GetFullPath(Path.Combine("Images", "header1.jpg")));
+                headerImg.Add(headerImage);
+                headerImage.ScalePercent(60F);
+                headerImage.Alignment = iTextSharp.text.Image.ALIGN_LEFT;
                 doc.Add(headerImg);
 
                 string strText = "Data Entry Skill Test";
@@ -506,7 +506,7 @@ namespace selveno
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void print_btn_Click(object sender, EventArgs e)
         {
             try
             {
