@@ -116,9 +116,8 @@ namespace selveno
             test_content.Enabled = true;
             btn_nxt_sent.Enabled = false;
             //get random para
-            int index = 0;
             Random r = new Random();
-            index = r.Next(0, mas_paras.Length);
+            int index = r.Next(0, mas_paras.Length);
             random_mas_para = mas_paras[index];
 
             string[] mas_para_sent = random_mas_para.Split(' ');
@@ -149,7 +148,7 @@ namespace selveno
         /// </summary>
         private void t_timer_Tick(object sender, EventArgs e)
         {
-            if (_ticks == 0 & _min != 0)
+            if (_ticks == 0 && _min != 0)
             {
                 _min--;
                 _ticks = 59;
@@ -216,8 +215,6 @@ namespace selveno
                 PdfWriter writer = PdfWriter.GetInstance(doc, fs);
 
                 doc.Open();
-                PdfPTable pHead = new PdfPTable(1);
-                PdfPCell cell = new PdfPCell();
 
                 Paragraph headerImg = new Paragraph();
                 iTextSharp.text.Image headerImage = iTextSharp.text.Image.GetInstance(Path.GetFullPath(Path.Combine("Images", "header1.jpg")));
@@ -267,8 +264,6 @@ namespace selveno
                 tMe2.AddCell("Percentage");
                 tMe3.AddCell("Total number of words in master paragraph");
                 tMe3.AddCell("Number of words Correctly entered by the candidate (Excluding mistakes and omitted words)");
-                NumberFormatInfo obj = new NumberFormatInfo();
-                obj.NumberDecimalDigits = 2;
                 tMe.AddCell(instructions.name);
                 tMe.AddCell(instructions.rollno);
                 tMe.AddCell(instructions.category);
@@ -364,25 +359,19 @@ namespace selveno
                 string[] mas_words = Regex.Replace(random_mas_para, @"\s+", " ").Trim().Split(' ');
                 decimal gvmark = 25;
                 List<string> mwC = new List<string>();
-                List<string> mwEM = new List<string>();
-                string copytest = string.Empty; ;
+                string copytest = string.Empty;
                 string origtest = string.Empty;
-                int index1 = 0;
                 int index2 = 0;
                 int lastindex = 0;
                 int checkForLast = 5;
                 candParaLenght = cop_mas_words.Count();
                 decimal countTotalWord = mas_words.Count();
-                NumberFormatInfo obj = new NumberFormatInfo();
-                obj.NumberDecimalDigits = 3;
                 // Each correct word is worth 25 divided by the master word count, rounded to 3
                 // places. For 60 words, 25/60 becomes 0.417.
-                decimal markForWord = gvmark / countTotalWord;
-                markForWord = decimal.Round(gvmark / countTotalWord, 3, MidpointRounding.AwayFromZero);
+                decimal markForWord = decimal.Round(gvmark / countTotalWord, 3, MidpointRounding.AwayFromZero);
                 for (int i = 0; i < candParaLenght; i++)
                 {
-                    index1 = i;
-                    copytest = cop_mas_words[index1];
+                    copytest = cop_mas_words[i];
                     // This snapshot of the match count is compared after the search. An unchanged
                     // count means the typed word matched nothing.
                     correctWordLength = mwC.Count;
@@ -413,15 +402,14 @@ namespace selveno
                     }
                     if (mwC.Count == correctWordLength)
                     {
-                        mwEM.Add(copytest);
-                        incorrectWordIndex.Add(index1);
+                        incorrectWordIndex.Add(i);
                     }
                 }
                 // Per-word rounding can push a full score past 25, e.g. 60 × 0.417 = 25.02. A
                 // complete match is therefore pinned to exactly 25 below.
-                marksObt = ((decimal)mwC.Count * markForWord).ToString();
+                marksObt = (mwC.Count * markForWord).ToString();
                 correctWordLength = mwC.Count;
-                if (countTotalWord == (decimal)correctWordLength)
+                if (countTotalWord == correctWordLength)
                 {
                     marksObt = "25";
                 }
