@@ -467,9 +467,8 @@ namespace selveno
         /// </summary>
         private void trackTheKey(object sender, KeyEventArgs e)
         {
-            // Key values 190 and 110 are the main-keyboard period and the numeric-keypad decimal
-            // point.
-            if (e.KeyValue.ToString() == "190" || e.KeyValue.ToString() == "110")
+            // The main-keyboard period or the numeric-keypad decimal point.
+            if (e.KeyCode == Keys.OemPeriod || e.KeyCode == Keys.Decimal)
             {
                 string[] sentence = test_content.Text.Split('.');
                 mas_char_count.Text = Regex.Replace(master_para_sentence.Text, @"\s+", "").Trim().Count().ToString();
@@ -481,7 +480,7 @@ namespace selveno
                         btn_nxt_sent.Enabled = true;
                 }
             }
-            else if (e.KeyValue.ToString() == "8" || e.KeyCode == Keys.Back)
+            else if (e.KeyCode == Keys.Back)
             {
                 // Suppressing backspace means typed characters cannot be erased. Copy and paste
                 // shortcuts are off on the text box itself.
