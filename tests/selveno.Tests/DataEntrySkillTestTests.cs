@@ -10,10 +10,11 @@ using Xunit;
 namespace selveno.Tests
 {
     /// <summary>
-    /// One test a job, through Form1 and instructions as the program joins them, then the scoring
-    /// rules. Private members are reached by reflection.
+    /// The start screen, the typing screen, the countdown, the scoring, the score sheet and Close,
+    /// through instructions and Form1 as the program joins them. Private members are reached by
+    /// reflection.
     /// </summary>
-    public class JobTests
+    public class DataEntrySkillTestTests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -21,7 +22,7 @@ namespace selveno.Tests
         static void Set(object o, string field, object value) => o.GetType().GetField(field, Private).SetValue(o, value);
         static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, Private).Invoke(o, args);
 
-        public JobTests()
+        public DataEntrySkillTestTests()
         {
             // The program runs from its output folder, which holds Images/ and candidatePDF/.
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
